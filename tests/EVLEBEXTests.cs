@@ -14,7 +14,7 @@ public class EVLEBEXTests : IDisposable
 
     public EVLEBEXTests()
     {
-        host = UploadService.Start("http://localhost:8733/UploadService", folder);
+        host = UploadService.Start(new UploadClient().Endpoint.Address.ToString(), folder);
         evlebex.AppendChunk("a.txt", Encoding.ASCII.GetBytes("abc"), 0);
     }
 
