@@ -12,9 +12,14 @@ namespace Daldetia
     public class EVLEBEX :  IEVLEBEX
     {
         /// <summary>
-        /// One UploadClient per COM object, created with the object and reused by every call.
+        /// One UploadClient per COM object, created with the object, reused by every call and
+        /// aborted when the released object is collected.
         /// </summary>
         UploadClient client = new UploadClient();
+        ~EVLEBEX()
+        {
+            client.Abort();
+        }
         public long GetFileSize(string Filename)
         {
             return client.GetFileSize(Filename);
