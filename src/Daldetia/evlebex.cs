@@ -41,10 +41,10 @@ namespace Daldetia
         /// </summary>
         public string DoCommand(string Cmd, string P1, string P2, string P3, string P4, string P5, string P6, out bool bRes)
         {
-            UploadServiceDataBool tmp;
-            tmp = client.DoCommand(Cmd, P1, P2, P3, P4, P5, P6);
-            bRes = tmp.bRes;
-            return tmp.strRes;
+            UploadServiceDataBool answer;
+            answer = client.DoCommand(Cmd, P1, P2, P3, P4, P5, P6);
+            bRes = answer.bRes;
+            return answer.strRes;
         }
         
         public string Version()
