@@ -15,7 +15,11 @@ class Program
         string name = Path.GetFileName(args[0]);
         const int ChunkSize = 4096;
         for (int offset = 0; offset < local.Length; offset += ChunkSize)
-            evlebex.AppendChunk(name, local.Skip(offset).Take(ChunkSize).ToArray(), offset);
+        {
+            byte[] chunk = new byte[Math.Min(ChunkSize, local.Length - offset)];
+            Array.Copy(local, offset, chunk, 0, chunk.Length);
+            evlebex.AppendChunk(name, chunk, offset);
+        }
         long size = evlebex.GetFileSize(name);
         Console.WriteLine("GetFileSize: " + size);
         MemoryStream downloaded = new MemoryStream();
